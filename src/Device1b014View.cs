@@ -92,5 +92,32 @@ namespace FenleRix.Views
                 Application.LoadComponent(this, resourceLocator);
             }
         }
+
+        [DebuggerNonUserCode]
+        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        void IComponentConnector.Connect(int connectionId, object target)
+        {
+            switch (connectionId)
+            {
+                case 1: DeviceViewActual = (Device1b014View)target; break;
+                case 2: PresentationGrid = (Grid)target; break;
+                case 3: ProductImage = (Image)target; break;
+                case 4: DeviceTabControl = (TabControl)target; break;
+                case 5: FirstTabItem = (TabItem)target; break;
+                case 6: SecondTabItem = (TabItem)target; break;
+                case 7: FirstTabContent = (Grid)target; break;
+                case 8: TiltRightButton = (NonZoomButton)target; break;
+                case 9: TiltLeftButton = (NonZoomButton)target; break;
+                case 10: MiddleButton = (NonZoomButton)target; break;
+                case 11: GestureButton = (NonZoomButton)target; break;
+                case 12: GlobalButtonSwapCheckbox = (CheckBox)target; break;
+                case 13: ButtonSwapBorder = (Border)target; break;
+                case 14: DeviceTabShade = (Border)target; break;
+                case 15: SecondTabContent = (Grid)target; break;
+                case 16: PointClickOptionsList = (ListBox)target; break;
+                case 17: ExtraTabShadeBorder = (Border)target; break;
+                case 18: AppProfileControl = (DeviceAppProfileControl)target; break;
+            }
+        }
     }
 }
